@@ -1,0 +1,8 @@
+namespace BookSellerWpf;
+
+/// <summary>
+/// Interaction logic for App.xaml
+/// </summary>
+public partial class App : System.Windows.Application
+{
+}

@@ -1,0 +1,15 @@
+namespace ApplicationNew2022.Droid {
+
+    public partial class Resource {
+
+        public partial class Style {
+            
+            static Style() {
+                Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Style() {
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace WorkoutTimers.Lib {
+    public partial class Resource {
+        
+        public partial class Style {
+            
+            private Style() {
+            }
+        }
+    }
+}

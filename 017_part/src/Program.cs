@@ -1,0 +1,36 @@
+using HtmlAgilityPack;
+
+class Program
+{
+
+    static void Main(string[] args)
+    {
+        Console.WriteLine("Hello World");
+        Thread.Sleep(500);
+        HtmlWeb web = new HtmlWeb();
+        HtmlDocument document = web.Load("https://www.biblegateway.com/passage/?search=John%2014&version=VOICE");
+        // The XPath keeps only span elements whose id begins with the version prefix, so each
+        // match is one verse span; SelectNodes returns null rather than an empty collection when
+        // nothing matches.
+        HtmlNodeCollection collection = document.DocumentNode.SelectNodes("//span[starts-with(@id,'en-VOICE')]");
+        foreach (var header in collection)
+        {
+            string? bible = header.InnerText;
+            Thread.Sleep(1000);
+
+            var temp = bible.Split(' ');
+            WriteWords(temp);
+        }
+    }
+    internal static void WriteWords(string[] words)
+    {
+        foreach (var word in words)
+        {
+            // Clearing before each write leaves exactly one word on screen; the trailing space is
+            // never seen next to another word.
+            Console.Clear();
+            Console.Write(word + " ");
+            Thread.Sleep(250);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace DelegateBinding {
+    using System;
+    using System.IO;
+
+    internal sealed class StreamHelper {
+        internal static Stream WrapStream(Stream stream) {
+            if (stream == null) {
+                throw new InvalidOperationException(Messages.lq("Akm4xxvZ8wvNkeAIx9LoDOO31hbW69LUF5zl+o/0mvtBsvlvzdnUTYS6HK6EvUhL7rq4zP8G3jNptS8snoOW1X/HAFfw0krKTfCczM3SLvCsLlg6jPNHj+32J6uq1cjtV7eBCChIg9bW7Fs6AJjjfRqv6SLxeKckb/J3ARXSuxa7xjUxjt3AJ0YmaWAAPBihWq7DnXftfoZd+2+TekYCxm5M/Mtaf4RqG9nxmjfjRizgdsZgmdiXqIfPDRW663N8F37tXUhEc8cEB2s52B/H1qB9aGx3dk0c9VgXc4/40L1IHUEz2DInSzF6/Nvq4BEtGyFZgU4l3xgDMxtphgR8kaGxaRmXm4voEQOPL+e2+6+1hZJtvj8I2LMxUFwFQtRW6WcA3c6jwIqn8bBMEih8H5F5G7K4kQh+v2xL3U+NWyYsT5RC5SA/9LAS81Zlk+2Fguvv9IEcLkLVvv4i+gFIY55LCLm/BYQ8nno6NZO3LZdvjA/NtxDnhZKkLcN/NXuj1J0CGCrzMOkW7GLMqGa7YIKwh3m7kkCpI7CIXqwfxwT3kbo0goS/MxkMlKvO/51+Qy8mpE73bjtYXe97NGaTY6jO5QmIiNF/AMBbKdHxpwK4POVWaG+LltAqOrsTpadGYOfDeXxFDjmqrhEJJ4oZFzDBxoxDGRRk7v4sN/v8WKCUnhot/pvPCxwbgUlSzL0sIBUYd9NxtDAC5MMA5A8ElwSoLrl2RkaqyobC9lMc/2bIi4tWQ2++H0CstKhGJOPf9xmhzg/JxCG4h9lKGC+GncFUmsEtbm6kcA50sBxTEUFQSG/xF/Y8n4K6+I6pP/GK9ekA/huripGXvHTfpfbAqV3Q5fGNKku4CuY9kMTeloQOelpYj8PpUYPME91VN2LF2Mt8b9UCJ2AgeOWn9ewcHCQJ+3FcMxrxOWJzMqcOgdgklsFoPkhu08fnbYduae3vTFaxSYjClpT0gIGT/fsL4VehvtbkgM1m0dUjTgFG3DkeeTnRyt9gyce3KeT7ZIG3d5gtqvFrH41CgW4mfg9bVDLjmdAcTaJjMmfGC0rFP+k6ZBf3jhtzH1RjGZG8tu1SEXb1PZEeDl5NCeah5DHGrVCiyp0XR64hqiZiACr6DjPp+2EWQgyQ6WA3ga9MXLNLPUIuhRafElJuCy3IFAdVlkUTEIT6fl99lpUu3606vaITs1zlualLvnriupz0cfzK/yV+rEaEdXZnkn/HFS8RNpVN/4vUcM4w5UYZRneiZsDMFdOcKSIisgbZxh5ZZKBg9b5nGWQjTCqgqBuz1XRM12WhofCGf3CptAJ6LV8TWQTopAJK0X4HNcKsBS1tPHjEho1jiKF7eTjc1neFWuGlOe5hl80rYeC0SFcyRiFIafBBgifrYzCB2S4tVFpCf8F9QKiryjZW+VurTj7GkLCbGhI3V6mtK4gy8/yZv9O3+n94lkGqlYH4xgLSmHBY8cgMUxSz8NSyiZ4E1hm6k7ryOouz2bX+4EzEiicB1XaG7JkqzkB9ytaq/iikF5fDJt8J05FqGz87rBBAnyGpGNfsCua5BvLgWrD20ZGOOnTcSDmCsFZbryJ0qzY7/MeeYGgoVWLB8tBLWo8wTEy0Cf4EvFonS8YcmBySkuLsJaxGNX4A4BFmhC2Moj7xpMf5+zCXb4WE1PO7Jhlb3dmiEhhjO6fpdQlN2FiUlmDoag+B0Ip+lJjUj6gxsY5ripxqcotdTQ==", 63418));
+            }
+            return StreamUtil.pn(stream);
+        }
+    }
+}

@@ -1,0 +1,3 @@
+internal class Module1 {
+    private static void ft() {}
+}

@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace PixelSmith {
+	public partial class App : System.Windows.Application {
+	}
+}
