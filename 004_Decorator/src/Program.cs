@@ -15,7 +15,7 @@ namespace Decorator
             comp = new LeatherSeats(comp);
 
             Console.WriteLine(comp.GetDescription());
-            // 10000 + 5000 + 2500 + 2500 = 17500, printed in the current culture's currency
+            // 10000 + 5000 + 2500 + 2500 = 20000, printed in the current culture's currency
             // format.
             Console.WriteLine(String.Format("{0:C2}", comp.GetCarPrice()));
             Console.ReadKey();

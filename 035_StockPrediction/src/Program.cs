@@ -25,7 +25,7 @@ namespace StockPrediction
                 throw new ArgumentException("Invalid data");
             }
 
-            int period = 5; // Adjust this to your preferred period for moving averages
+            int period = 2; // Adjust this to your preferred period for moving averages
 
             // Calculate moving averages
             var movingAverages = CalculateMovingAverages(closes, period);

@@ -36,9 +36,6 @@ namespace StudentManager
                     Console.WriteLine("Student Age:");
                     student.age = int.Parse(Console.ReadLine());
 
-                    int c = 0;
-                    int e = 1 / c;
-                
                     studentInfos.Add(student);
                     Console.WriteLine("Would you Like to add another student? y or n");
                     string answer = Console.ReadLine();
