@@ -1,4 +1,8 @@
 using System.Globalization;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 namespace PartTests
@@ -57,6 +61,44 @@ namespace PartTests
             StringAssert.Contains(output, "Format Exception Jane D");
             StringAssert.Contains(output, "Name Jane. Grade: 95 Age: 19");
             Assert.IsFalse(output.Contains("Name Jane. Grade: 0"));
+        }
+
+        [TestMethod]
+        public void PartPrintsEachWordOfTheVersesOnThePage()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            using var listener = new HttpListener();
+            listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+            listener.Start();
+            _ = Task.Run(async () =>
+            {
+                var context = await listener.GetContextAsync();
+                context.Response.OutputStream.Write(Encoding.UTF8.GetBytes(
+                    "<p><span id=\"en-VOICE-1\">Let not your</span> <span id=\"en-VOICE-2\">heart be troubled</span></p>"));
+                context.Response.Close();
+            });
+            string output = ConsoleRun.Main("part", "", $"http://127.0.0.1:{port}/");
+            Assert.AreEqual("Hello World\nLet not your heart be troubled ", output.Replace("\r", ""));
+        }
+
+        // test.sh makes the database TestSQL.db and the user crud on the local MariaDB.
+        const string TestDatabase = "server=127.0.0.1;port=3306;uid=crud;pwd={0};database=TestSQL.db";
+
+        [TestMethod]
+        public void CRUDApplicationConnectsAndPrintsNoPassword()
+        {
+            Assert.AreEqual("Hello World\nserver=127.0.0.1;port=3306;user id=crud;password=;database=TestSQL.db\n",
+                ConsoleRun.Main("CRUDApplication", "", string.Format(TestDatabase, "crud-pass")).Replace("\r", ""));
+        }
+
+        [TestMethod]
+        public void CRUDApplicationPrintsTheServersRefusal()
+        {
+            StringAssert.Contains(ConsoleRun.Main("CRUDApplication", "", string.Format(TestDatabase, "wrong")),
+                "Access denied for user 'crud'");
         }
     }
 }

@@ -8,7 +8,8 @@ class Program
         Console.WriteLine("Hello World");
         Thread.Sleep(500);
         HtmlWeb web = new HtmlWeb();
-        HtmlDocument document = web.Load("https://www.biblegateway.com/passage/?search=John%2014&version=VOICE");
+        // The page address is a setting: the first argument, else the passage written here.
+        HtmlDocument document = web.Load(args.Length > 0 ? args[0] : "https://www.biblegateway.com/passage/?search=John%2014&version=VOICE");
         // The XPath keeps only span elements whose id begins with the version prefix, so each
         // match is one verse span; SelectNodes returns null rather than an empty collection when
         // nothing matches.

@@ -8,7 +8,8 @@ class Program
     {
         Console.WriteLine("Hello World");
 
-        var connectionstring = @"server=203.0.113.10:3306;uid=DBAdmin;pwd=<password>;database=TestSQL.db;";
+        // The connection string is a setting: the first argument, else the one written here.
+        var connectionstring = args.Length > 0 ? args[0] : @"server=203.0.113.10:3306;uid=DBAdmin;pwd=<password>;database=TestSQL.db;";
 
         // Clearing Password on a builder copy keeps the password out of the printed string; the
         // real connection below still uses the original string with its password.
