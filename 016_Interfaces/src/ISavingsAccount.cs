@@ -1,0 +1,7 @@
+namespace Interfaces
+{
+    // a savings account that a credit union factory creates
+    public interface ISavingsAccount
+    {
+    }
+}

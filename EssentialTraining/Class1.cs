@@ -1,0 +1,10 @@
+namespace EssentialTraining
+{
+    public class Class1
+    {
+        public int AddTwo(int a, int b)
+        {
+            return a + b;
+        }
+    }
+}
