@@ -16,8 +16,8 @@ namespace ClassLibrary1
         {
         }
 
-        // Constant string representing the base URL for the API endpoint
-        const string API_URL = @"https://products.example/api";
+        // Base URL for the API endpoint: the PRODUCTS_API_URL environment variable, else this address
+        static readonly string API_URL = Environment.GetEnvironmentVariable("PRODUCTS_API_URL") ?? @"https://products.example/api";
 
         // Static HTTP client instance for making API requests
         static HttpClient _client;
@@ -38,7 +38,7 @@ namespace ClassLibrary1
             try
             {
                 // Sending a GET request to the API endpoint to retrieve products
-                var response = await _client.GetAsync(@"https://products.example/apiProducts");
+                var response = await _client.GetAsync($"{API_URL}Products");
 
                 // Deserializing the response content directly into a list of Product objects
                 List<Product> products = await response.Content.ReadFromJsonAsync<List<Product>>();
