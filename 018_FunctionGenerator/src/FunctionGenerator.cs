@@ -47,7 +47,7 @@ public class FunctionGenerator : ISourceGenerator {
 
                 // The class captured with the implementing method is emitted in full, with the
                 // definition node swapped for the edited one.
-                context.AddSource("", SourceText.From(classType.ReplaceNode(method, overriddenMethod).ToFullString(),
+                context.AddSource(classType.Identifier.Text + ".g.cs", SourceText.From(classType.ReplaceNode(method, overriddenMethod).ToFullString(),
                     Encoding.UTF8));
             }
         }
