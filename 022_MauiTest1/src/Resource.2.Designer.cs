@@ -2,7 +2,6 @@
 
 namespace MauiTest1
 {
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.0.99.3")]
 	public partial class Resource
 	{
 		public partial class Color

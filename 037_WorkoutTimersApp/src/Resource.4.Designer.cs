@@ -3,7 +3,6 @@
 namespace WorkoutTimers.App {
 	
 	
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.3.99.76")]
 	public partial class Resource {
 		
 		public partial class Style {
