@@ -1,0 +1,43 @@
+namespace DelegateBinding {
+    using System;
+    using System.Linq;
+    using System.Reflection;
+    using System.Reflection.Emit;
+
+    internal sealed class Emitter {
+        private readonly Module module;
+
+        internal Type yp;
+
+        internal Type[] yq;
+
+        internal Emitter(Module module) {
+            this.module = module;
+        }
+
+        internal static int gl(int code) {
+            switch (code) {
+                case 17:
+                    return 1;
+                case 13:
+                    return 2;
+                default:
+                    return -1;
+            }
+        }
+
+        // Emits a method that passes its arguments on to spec's method and returns its result.
+        internal DynamicMethod gl(MethodSpec spec) {
+            yp = spec.Method.ReturnType;
+            yq = spec.Method.GetParameters().Select(p => p.ParameterType).ToArray();
+            DynamicMethod method = new DynamicMethod(spec.Method.Name, yp, yq, module);
+            ILGenerator il = method.GetILGenerator();
+            for (int i = 0; i < yq.Length; i++) {
+                il.Emit(OpCodes.Ldarg, i);
+            }
+            il.Emit(OpCodes.Call, spec.Method);
+            il.Emit(OpCodes.Ret);
+            return method;
+        }
+    }
+}

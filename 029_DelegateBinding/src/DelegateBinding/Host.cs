@@ -1,0 +1,23 @@
+namespace DelegateBinding {
+    using System;
+    using System.Linq;
+    using System.Linq.Expressions;
+    using System.Reflection;
+    using System.Reflection.Emit;
+
+    internal sealed class Host {
+        internal Module gd {
+            get {
+                return typeof(Host).Module;
+            }
+        }
+
+        internal object ge(DynamicMethod method, Type delegateType) {
+            return method.CreateDelegate(delegateType);
+        }
+
+        internal Type ge(string name, Type returnType, Type[] parameterTypes) {
+            return Expression.GetDelegateType(parameterTypes.Concat(new[] { returnType }).ToArray());
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace DelegateBinding {
+    internal abstract class Invoker {
+    }
+}

@@ -1,0 +1,4 @@
+namespace DelegateBinding {
+    internal class Operand {
+    }
+}

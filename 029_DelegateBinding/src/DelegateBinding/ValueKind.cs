@@ -1,0 +1,5 @@
+namespace DelegateBinding {
+    internal enum ValueKind {
+        Array
+    }
+}
