@@ -12,20 +12,13 @@ namespace PartTests
         public void JalleMexFactoryHandsBackCallariaAccounts()
         {
             ICreditUnionFactory factory = new JalleMexFactory();
-            var output = new System.IO.StringWriter();
-            var oldOut = System.Console.Out;
-            System.Console.SetOut(output);
-            try
+            string output = ConsoleRun.Capture(() =>
             {
                 Assert.IsInstanceOfType<CallariaLoanAccount>(factory.CreateLoanAccount());
                 Assert.IsInstanceOfType<CallariaSavingsAccount>(factory.CreateSavingsAccount());
-            }
-            finally
-            {
-                System.Console.SetOut(oldOut);
-            }
+            });
             Assert.AreEqual("Returned Callaria Loan Account\nReturned Callaria Savings Account\n",
-                output.ToString().Replace("\r", ""));
+                output.Replace("\r", ""));
         }
 
         [TestMethod]
