@@ -21,10 +21,9 @@ public class FunctionGenerator : ISourceGenerator {
         // ordinally and case-sensitively.
         foreach(var definition in give.GroupJoin(defs, a => a.TargetImplementation, a => a.Key,
                     (a, b) => new { Give = a, Defs = b })) {
-            var classType = definition.Give.Class;
-
             foreach(var def in definition.Defs) {
                 var method = def.Method;
+                var classType = method.GetParent<ClassDeclarationSyntax>();
                 MethodDeclarationSyntax? override_ = null;
 
                 foreach(var given in new[] { definition.Give }) {
@@ -38,16 +37,17 @@ public class FunctionGenerator : ISourceGenerator {
                     }
                 }
 
-                if(override_ == null) continue;
+                // A definition with no enclosing class has no class to emit.
+                if(override_ == null || classType == null) continue;
 
                 var overriddenBody = override_.Body;
 
                 // The definition keeps its signature and takes the implementing method's body.
                 var overriddenMethod = method.ReplaceNode(method.Body!, overriddenBody);
 
-                // The class captured with the implementing method is emitted in full, with the
-                // definition node swapped for the edited one.
-                context.AddSource(classType.Identifier.Text + ".g.cs", SourceText.From(classType.ReplaceNode(method, overriddenMethod).ToFullString(),
+                // The class that holds the definition is emitted in full, with the definition node
+                // swapped for the edited one, under a name of its own for each definition.
+                context.AddSource(classType.Identifier.Text + "." + method.Identifier.Text + ".g.cs", SourceText.From(classType.ReplaceNode(method, overriddenMethod).ToFullString(),
                     Encoding.UTF8));
             }
         }

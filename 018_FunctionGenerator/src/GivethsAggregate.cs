@@ -27,8 +27,7 @@ public class GivethsAggregate : ISyntaxReceiver {
                         .Expression
                         .ToString().Replace("\"", "");
 
-                    // The nearest enclosing class is stored because generation emits that whole
-                    // class.
+                    // The nearest enclosing class is stored with the implementing method.
                     Captures.Add(new Capture(target, method, method.GetParent<ClassDeclarationSyntax>()));
                 }
             }

@@ -20,14 +20,27 @@ public class FunctionGenerator : ISourceGenerator
             // Case-sensitive match; if definitions share a name, the first visited wins.
             var def = receiver.Definitions.Captures.FirstOrDefault(x => x.Key == giveth.TargetImplementation);
 
-            var newMethod = CreateGivethMethod(giveth.Method, def!.Method);
+            // A key that names no definition, or a Give with no enclosing class, gives nothing.
+            if (def == null || giveth.Class == null) continue;
+
+            var newMethod = CreateGivethMethod(giveth.Method, def.Method);
 
             // The copy holds only the new method; the class's other members are replaced.
             var classDeclaration = giveth.Class
                 .WithMembers(new SyntaxList<MemberDeclarationSyntax>(newMethod))
                 .NormalizeWhitespace();
 
-            context.AddSource(giveth.Class.Identifier.Text + ".g.cs", classDeclaration.GetText(Encoding.UTF8, SourceHashAlgorithm.Sha1));
+            // The copy goes back into the class's namespaces, with its file's usings, so that it is
+            // a part of the intended class.
+            MemberDeclarationSyntax member = classDeclaration;
+            foreach (var ns in giveth.Class.Ancestors().OfType<BaseNamespaceDeclarationSyntax>())
+                member = ns.WithMembers(new SyntaxList<MemberDeclarationSyntax>(member));
+            var unit = SyntaxFactory.CompilationUnit()
+                .WithUsings(((CompilationUnitSyntax)giveth.Class.SyntaxTree.GetRoot()).Usings)
+                .AddMembers(member)
+                .NormalizeWhitespace();
+
+            context.AddSource(giveth.Class.Identifier.Text + "." + giveth.Method.Identifier.Text + ".g.cs", unit.GetText(Encoding.UTF8, SourceHashAlgorithm.Sha1));
         }
     }
 
