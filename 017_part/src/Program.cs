@@ -12,9 +12,9 @@ class Program
         HtmlDocument document = web.Load(args.Length > 0 ? args[0] : "https://www.biblegateway.com/passage/?search=John%2014&version=VOICE");
         // The XPath keeps only span elements whose id begins with the version prefix, so each
         // match is one verse span; SelectNodes returns null rather than an empty collection when
-        // nothing matches.
-        HtmlNodeCollection collection = document.DocumentNode.SelectNodes("//span[starts-with(@id,'en-VOICE')]");
-        foreach (var header in collection)
+        // nothing matches, and then no words are written.
+        HtmlNodeCollection? collection = document.DocumentNode.SelectNodes("//span[starts-with(@id,'en-VOICE')]");
+        foreach (var header in collection ?? Enumerable.Empty<HtmlNode>())
         {
             string? bible = header.InnerText;
             Thread.Sleep(1000);

@@ -18,7 +18,7 @@ class Program
 
         try
         {
-            MySqlConnection connection = new MySqlConnection();
+            using MySqlConnection connection = new MySqlConnection();
             connection.ConnectionString = connectionstring;
             connection.Open();
         }
