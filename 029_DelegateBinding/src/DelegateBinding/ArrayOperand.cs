@@ -32,7 +32,7 @@ namespace DelegateBinding {
 
         public override string Description {
             get {
-                return this.Text + Messages.lq("2F6OY0Sqi9sTNUix0fzdnw==", 63734) + Constants.yo;
+                return this.Text + Messages.lq("2F6OY0Sqi9sTNUix0fzdnw==", 63734) + Constants.Empty;
             }
         }
 

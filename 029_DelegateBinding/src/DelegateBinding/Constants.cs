@@ -1,5 +1,5 @@
 namespace DelegateBinding {
     internal static class Constants {
-        internal static readonly string yo = string.Empty;
+        internal static readonly string Empty = string.Empty;
     }
 }

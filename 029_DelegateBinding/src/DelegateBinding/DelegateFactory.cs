@@ -7,23 +7,23 @@ namespace DelegateBinding {
         internal static Invoker CreateInvoker(Host host, MethodSpec spec) {
             DynamicMethod method = default;
             Type delegateType = default;
-            Emitter emitter = new Emitter(host.gd);
+            Emitter emitter = new Emitter(host.Module);
             int state = Emitter.gl(17);
             while (true) {
                 switch (state) {
                     case 0:
-                        if (spec.zb) {
+                        if (spec.UseDelegateInvoker) {
                             state = 3;
                             break;
                         }
-                        object target = host.ge(method, delegateType);
+                        object target = host.CreateDelegate(method, delegateType);
                         return new MethodInvoker(method.Name, target);
                     case 1:
-                        method = emitter.gl(spec);
+                        method = emitter.Emit(spec);
                         state = Emitter.gl(13);
                         break;
                     case 2:
-                        delegateType = host.ge(method.Name, emitter.yp, emitter.yq);
+                        delegateType = host.GetDelegateType(method.Name, emitter.ReturnType, emitter.ParameterTypes);
                         state = 0;
                         break;
                     case 3:

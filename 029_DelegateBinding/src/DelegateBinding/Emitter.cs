@@ -7,9 +7,9 @@ namespace DelegateBinding {
     internal sealed class Emitter {
         private readonly Module module;
 
-        internal Type yp;
+        internal Type ReturnType;
 
-        internal Type[] yq;
+        internal Type[] ParameterTypes;
 
         internal Emitter(Module module) {
             this.module = module;
@@ -27,12 +27,12 @@ namespace DelegateBinding {
         }
 
         // Emits a method that passes its arguments on to spec's method and returns its result.
-        internal DynamicMethod gl(MethodSpec spec) {
-            yp = spec.Method.ReturnType;
-            yq = spec.Method.GetParameters().Select(p => p.ParameterType).ToArray();
-            DynamicMethod method = new DynamicMethod(spec.Method.Name, yp, yq, module);
+        internal DynamicMethod Emit(MethodSpec spec) {
+            ReturnType = spec.Method.ReturnType;
+            ParameterTypes = spec.Method.GetParameters().Select(p => p.ParameterType).ToArray();
+            DynamicMethod method = new DynamicMethod(spec.Method.Name, ReturnType, ParameterTypes, module);
             ILGenerator il = method.GetILGenerator();
-            for (int i = 0; i < yq.Length; i++) {
+            for (int i = 0; i < ParameterTypes.Length; i++) {
                 il.Emit(OpCodes.Ldarg, i);
             }
             il.Emit(OpCodes.Call, spec.Method);

@@ -6,17 +6,17 @@ namespace DelegateBinding {
     using System.Reflection.Emit;
 
     internal sealed class Host {
-        internal Module gd {
+        internal Module Module {
             get {
                 return typeof(Host).Module;
             }
         }
 
-        internal object ge(DynamicMethod method, Type delegateType) {
+        internal object CreateDelegate(DynamicMethod method, Type delegateType) {
             return method.CreateDelegate(delegateType);
         }
 
-        internal Type ge(string name, Type returnType, Type[] parameterTypes) {
+        internal Type GetDelegateType(string name, Type returnType, Type[] parameterTypes) {
             return Expression.GetDelegateType(parameterTypes.Concat(new[] { returnType }).ToArray());
         }
     }

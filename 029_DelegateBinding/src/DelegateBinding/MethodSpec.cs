@@ -6,6 +6,6 @@ namespace DelegateBinding {
         internal MethodInfo Method;
 
         // True: the invoker holds the bound delegate itself.
-        internal bool zb;
+        internal bool UseDelegateInvoker;
     }
 }

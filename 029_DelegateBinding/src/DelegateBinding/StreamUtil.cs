@@ -2,7 +2,7 @@ namespace DelegateBinding {
     using System.IO;
 
     internal static class StreamUtil {
-        internal static Stream pn(Stream stream) {
+        internal static Stream Buffered(Stream stream) {
             return new BufferedStream(stream);
         }
     }
