@@ -57,9 +57,9 @@ namespace StockPrediction
             double lastLow = lows[lows.Count - 1];
             // This is the typical price of the last day. With the sample data, (12.9 + 11.8 +
             // 12.2) / 3 = 12.3.
-            double range = (lastHigh + lastLow + closes[closes.Count - 1]) / 3;
+            double typicalPrice = (lastHigh + lastLow + closes[closes.Count - 1]) / 3;
             // A weighted move of 0.02 on 12.3 gives 12.3 * 1.02 = 12.546.
-            double predictedPrice = range * (1 + avgWeightedLikelihood);
+            double predictedPrice = typicalPrice * (1 + avgWeightedLikelihood);
 
             return predictedPrice;
         }
