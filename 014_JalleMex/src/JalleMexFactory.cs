@@ -10,14 +10,12 @@ namespace JalleMex
     {
         public override ILoanAccount CreateLoanAccount()
         {
-            CallariaLoanAccount acc = new CallariaLoanAccount();
-            return acc;
+            return new CallariaLoanAccount();
         }
 
         public override ISavingsAccount CreateSavingsAccount()
         {
-            CallariaSavingsAccount acc = new CallariaSavingsAccount();
-            return acc;
+            return new CallariaSavingsAccount();
         }
     }
 }

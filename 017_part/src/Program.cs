@@ -14,13 +14,12 @@ class Program
         // match is one verse span; SelectNodes returns null rather than an empty collection when
         // nothing matches, and then no words are written.
         HtmlNodeCollection? collection = document.DocumentNode.SelectNodes("//span[starts-with(@id,'en-VOICE')]");
-        foreach (var header in collection ?? Enumerable.Empty<HtmlNode>())
+        foreach (var verse in collection ?? Enumerable.Empty<HtmlNode>())
         {
-            string? bible = header.InnerText;
+            string? bible = verse.InnerText;
             Thread.Sleep(1000);
 
-            var temp = bible.Split(' ');
-            WriteWords(temp);
+            WriteWords(bible.Split(' '));
         }
     }
     internal static void WriteWords(string[] words)

@@ -19,7 +19,7 @@ public class GivethsAggregate : ISyntaxReceiver
             } attribute)
         {
             // Needs exactly one argument, a literal; its unquoted ValueText is the key.
-            var key = ((attribute.ArgumentList!.Arguments.Single().Expression as LiteralExpressionSyntax)!.Token.ValueText);
+            var key = (attribute.ArgumentList!.Arguments.Single().Expression as LiteralExpressionSyntax)!.Token.ValueText;
             var methodDeclaration = syntaxNode.GetParent<MethodDeclarationSyntax>();
             // The class is captured so the copy keeps its name, modifiers, attributes and base
             // list.
