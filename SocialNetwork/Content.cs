@@ -6,11 +6,11 @@ using System.Linq;
 /// </summary>
 public class Content
 {
-    public Dictionary<User, HashSet<Post>> PubishedPosts { get; } = new();
+    public Dictionary<User, HashSet<Post>> PublishedPosts { get; } = new();
     public Dictionary<User, HashSet<Post>> LikedPosts { get; } = new();
     public Dictionary<User, HashSet<Post>> SharedPosts { get; } = new();
 
-    public void Publish(User user, Post post) => PubishedPosts.AddTo(user, post);
+    public void Publish(User user, Post post) => PublishedPosts.AddTo(user, post);
 
     public void Like(User user, Post post) => LikedPosts.AddTo(user, post);
 
@@ -21,6 +21,6 @@ public class Content
     /// </summary>
     public List<Post> GetFeed(IEnumerable<User> users)
     {
-        return users.Where(PubishedPosts.ContainsKey).SelectMany(user => PubishedPosts[user]).ToList();
+        return users.Where(PublishedPosts.ContainsKey).SelectMany(user => PublishedPosts[user]).ToList();
     }
 }

@@ -6,7 +6,7 @@ namespace EssentialTrainingTests {
     [TestClass]
     public class SimpleArrayTest {
         [TestMethod]
-        public void TestInstation()
+        public void TestInstantiation()
         {
             SimpleArray obj = new SimpleArray();
 

@@ -30,13 +30,13 @@ namespace Tests
             content.Publish(u1, p2);
 
             // Test.
-            Check.That(content.PubishedPosts.Keys).CountIs(1);
+            Check.That(content.PublishedPosts.Keys).CountIs(1);
             // Two publishes by the same user must yield one key, so User(1) has to act as one
             // dictionary key across calls.
-            Check.That(content.PubishedPosts.Keys).Contains(new[] { u1 });
+            Check.That(content.PublishedPosts.Keys).Contains(new[] { u1 });
             // Contains only checks that both posts are present, not their order or that nothing
             // else is there; two publishes by one user must land under a single key.
-            Check.That(content.PubishedPosts[u1]).Contains(new[] { p1, p2 });
+            Check.That(content.PublishedPosts[u1]).Contains(new[] { p1, p2 });
         }
 
         [TestMethod]
